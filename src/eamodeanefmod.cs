@@ -17,7 +17,6 @@ using System.IO.IsolatedStorage;
 using System.Web;
 using System.Xml;
 using System.EnterpriseServices;
-using System.Runtime.Remoting.Messaging;
 using System.Runtime.Remoting.Lifetime;
 using System.Runtime.Remoting;
 using System.Security.Authentication;
