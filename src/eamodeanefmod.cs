@@ -54,9 +54,7 @@ namespace eamodean_
            // across the class: log through FillMessageObject, then rethrow.
            try
            {
-               IControl oCtl;
-               oCtl = null;
-               return oCtl;
+               return null;
            }
            catch (Exception ex)
            {
@@ -81,12 +79,9 @@ namespace eamodean_
         {
             try
             {
-                string sDataItemValue;
-
                 // Empty rather than null, so callers can use the result as a string without a null
                 // check.
-                sDataItemValue = "";
-                return sDataItemValue;
+                return "";
             }
             catch (Exception ex)
             {
@@ -150,10 +145,7 @@ namespace eamodean_
         {
             try
             {
-                IGlobalVariable oControl;
-
-                oControl = null;
-                return oControl;
+                return null;
             }
             catch (Exception ex)
             {
@@ -195,11 +187,9 @@ namespace eamodean_
         {
             try
             {
-                long nInstances;
                 // A fixed count of 1, not 0, so every item appears to exist exactly once whatever
                 // arguments are passed.
-                nInstances = 1;
-                return nInstances;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -326,8 +316,7 @@ namespace eamodean_
         {
             try
             {
-                string strDisplayURL = "";
-                return strDisplayURL;
+                return "";
             }
             catch (Exception ex)
             {
@@ -884,9 +873,7 @@ namespace eamodean_
         {
             try
             {
-                IControl oCtl;
-                oCtl = null;
-                return oCtl;
+                return null;
             }
             catch (Exception ex)
             {
@@ -904,9 +891,7 @@ namespace eamodean_
         {
             try
             {
-                IControl oCtl;
-                oCtl = null;
-                return oCtl;
+                return null;
             }
             catch (Exception ex)
             {
@@ -923,9 +908,7 @@ namespace eamodean_
         {
             try
             {
-                IControl oCtl;
-                oCtl = null;
-                return oCtl;
+                return null;
             }
             catch (Exception ex)
             {
@@ -941,9 +924,7 @@ namespace eamodean_
         {
             try
             {
-                IControl oCtl;
-                oCtl = null;
-                return oCtl;
+                return null;
             }
             catch (Exception ex)
             {
@@ -962,9 +943,7 @@ namespace eamodean_
         {
             try
             {
-                IControl oCtl;
-                oCtl = null;
-                return oCtl;
+                return null;
             }
             catch (Exception ex)
             {
@@ -981,9 +960,7 @@ namespace eamodean_
         {
             try
             {
-                IControl oCtl;
-                oCtl = null;
-                return oCtl;
+                return null;
             }
             catch (Exception ex)
             {
@@ -1006,10 +983,7 @@ namespace eamodean_
         {
             try
             {
-                string sDataItemValue;
-
-                sDataItemValue = "";
-                return sDataItemValue;
+                return "";
             }
             catch (Exception ex)
             {
@@ -1031,10 +1005,7 @@ namespace eamodean_
         {
             try
             {
-                string sDataItemValue;
-
-                sDataItemValue = "";
-                return sDataItemValue;
+                return "";
             }
             catch (Exception ex)
             {
@@ -1056,10 +1027,7 @@ namespace eamodean_
         {
             try
             {
-                string sDataItemValue;
-
-                sDataItemValue = "";
-                return sDataItemValue;
+                return "";
             }
             catch (Exception ex)
             {
@@ -1079,10 +1047,7 @@ namespace eamodean_
         {
             try
             {
-                string sDataItemValue;
-
-                sDataItemValue = "";
-                return sDataItemValue;
+                return "";
             }
             catch (Exception ex)
             {
@@ -1105,10 +1070,7 @@ namespace eamodean_
         {
             try
             {
-                string sDataItemValue;
-
-                sDataItemValue = "";
-                return sDataItemValue;
+                return "";
             }
             catch (Exception ex)
             {
@@ -1129,10 +1091,7 @@ namespace eamodean_
         {
             try
             {
-                string sDataItemValue;
-
-                sDataItemValue = "";
-                return sDataItemValue;
+                return "";
             }
             catch (Exception ex)
             {
@@ -1156,10 +1115,7 @@ namespace eamodean_
         {
             try
             {
-                long nInstances;
-
-                nInstances = 1;
-                return nInstances;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -1177,10 +1133,7 @@ namespace eamodean_
         {
             try
             {
-                long nInstances;
-
-                nInstances = 1;
-                return nInstances;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -1198,10 +1151,7 @@ namespace eamodean_
         {
             try
             {
-                long nInstances;
-
-                nInstances = 1;
-                return nInstances;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -1218,10 +1168,7 @@ namespace eamodean_
         {
             try
             {
-                long nInstances;
-
-                nInstances = 1;
-                return nInstances;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -1240,10 +1187,7 @@ namespace eamodean_
         {
             try
             {
-                long nInstances;
-
-                nInstances = 1;
-                return nInstances;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -1261,10 +1205,7 @@ namespace eamodean_
         {
             try
             {
-                long nInstances;
-
-                nInstances = 1;
-                return nInstances;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -1424,10 +1365,7 @@ namespace eamodean_
         {
             try
             {
-                IGlobalVariable oControl;
-            
-                oControl = null;
-                return oControl;
+                return null;
             }
             catch (Exception ex)
             {
@@ -1443,10 +1381,7 @@ namespace eamodean_
         {
             try
             {
-                IGlobalVariable oControl;
-
-                oControl = null;
-                return oControl;
+                return null;
             }
             catch (Exception ex)
             {
@@ -2712,9 +2647,7 @@ namespace eamodean_
         {
             try
             {
-                string strDisplayURL = "";
-
-                return strDisplayURL;
+                return "";
             }
             catch (Exception ex)
             {
@@ -2730,9 +2663,7 @@ namespace eamodean_
         {
             try
             {
-                string strDisplayURL = "";
-
-                return strDisplayURL;
+                return "";
             }
             catch (Exception ex)
             {
@@ -2749,8 +2680,7 @@ namespace eamodean_
         {
             try
             {
-                string strDisplayURL = "";
-                return strDisplayURL;
+                return "";
             }
             catch (Exception ex1)
             {
