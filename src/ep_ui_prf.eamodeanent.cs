@@ -62,9 +62,7 @@ namespace eamodean_
 			
 			catch(Exception ex)
 			{
-				string[] strb = {"ep_ui_prf : UpdateScreenData(sTabName = \"" , sTabName , "\", nodeScreenInfo =\"" , nodeScreenInfo.OuterXml , "\")"} ;
-
-				FillMessageObject(string.Concat(strb), "ILBO0010", ex.Message);
+				FillMessageObject("ep_ui_prf : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message);
 				throw new Exception(ex.Message, ex);    
 
 			}
@@ -96,9 +94,7 @@ namespace eamodean_
 			}
 			catch ( Exception ex)
 			{
-                string[] strb = { "ep_ui_prf : PerformTask(sControlID = \"", sControlID, "\",  sEventName = \"", sEventName, "\", sEventDetails = \"" , sEventDetails , "\")" };
-
-                FillMessageObject(string.Concat(strb) , "ILBO0009", ex.Message);
+                FillMessageObject("ep_ui_prf : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
 				throw new Exception(ex.Message, ex);    
 			}
 		}
@@ -195,9 +191,7 @@ namespace eamodean_
 			}
 			catch(Exception ex)
 			{
-				string[] strb = {"ep_ui_prf : GetScreenData(sTabName = \"" , sTabName , "\", nodeScreenInfo = \"", nodeScreenInfo.OuterXml,  "\")"} ;
-
-				FillMessageObject(string.Concat(strb), "ILBO0016", ex.Message);
+				FillMessageObject("ep_ui_prf : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex.Message);
 				throw new Exception(ex.Message, ex);    
 			}
 		}
@@ -209,9 +203,7 @@ namespace eamodean_
 			}
 			catch(Exception ex)
 			{
-				string[] strb = {"ep_ui_prf : GetTaskData(sTabName = \"", sTabName, "\", sTaskName = \"", sTaskName, "\",  nodeScreenInfo = \"" , nodeScreenInfo.OuterXml , "\" )" } ;
-
-				FillMessageObject(string.Concat(strb) , "ILBO0017", ex.Message);
+				FillMessageObject("ep_ui_prf : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", ex.Message);
 				throw new Exception(ex.Message, ex);    
 			}
 		}
@@ -1362,9 +1354,7 @@ namespace eamodean_
 
             catch (Exception ex)
             {
-                string[] strb = { "eamodeanent : UpdateScreenData(sTabName = \"", sTabName, "\", nodeScreenInfo =\"", nodeScreenInfo.OuterXml, "\")" };
-
-                FillMessageObject(string.Concat(strb), "ILBO0010", ex.Message);
+                FillMessageObject("eamodeanent : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message);
                 throw new Exception(ex.Message, ex);
 
             }
@@ -1378,9 +1368,7 @@ namespace eamodean_
 
             catch (Exception ex)
             {
-                string[] strb = { "eamodeanent : UpdateScreenData(sTabName = \"", sTabName, "\", nodeScreenInfo =\"", nodeScreenInfo.OuterXml, "\")" };
-
-                FillMessageObject(string.Concat(strb), "ILBO0010", ex.Message);
+                FillMessageObject("eamodeanent : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message);
                 throw new Exception(ex.Message, ex);
 
             }
@@ -1399,9 +1387,7 @@ namespace eamodean_
 
             catch (Exception ex)
             {
-                string[] strb = { "eamodeanent : UpdateScreenData(sTabName = \"", sTabName, "\", nodeScreenInfo =\"", nodeScreenInfo.OuterXml, "\")" };
-
-                FillMessageObject(string.Concat(strb), "ILBO0010", ex.Message);
+                FillMessageObject("eamodeanent : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message);
                 throw new Exception(ex.Message, ex);
 
             }
@@ -1415,9 +1401,7 @@ namespace eamodean_
 
             catch (Exception ex)
             {
-                string[] strb = { "eamodeanent : UpdateScreenData(sTabName = \"", sTabName, "\", nodeScreenInfo =\"", nodeScreenInfo.OuterXml, "\")" };
-
-                FillMessageObject(string.Concat(strb), "ILBO0010", ex.Message);
+                FillMessageObject("eamodeanent : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message);
                 throw new Exception(ex.Message, ex);
 
             }
@@ -1437,9 +1421,7 @@ namespace eamodean_
 
             catch (Exception ex)
             {
-                string[] strb = { "eamodeanent : UpdateScreenData(sTabName = \"", sTabName, "\", nodeScreenInfo =\"", nodeScreenInfo.OuterXml, "\")" };
-
-                FillMessageObject(string.Concat(strb), "ILBO0010", ex.Message);
+                FillMessageObject("eamodeanent : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message);
                 throw new Exception(ex.Message, ex);
 
             }
@@ -1453,9 +1435,7 @@ namespace eamodean_
 
             catch (Exception ex)
             {
-                string[] strb = { "eamodeanent : UpdateScreenData(sTabName = \"", sTabName, "\", nodeScreenInfo =\"", nodeScreenInfo.OuterXml, "\")" };
-
-                FillMessageObject(string.Concat(strb), "ILBO0010", ex.Message);
+                FillMessageObject("eamodeanent : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message);
                 throw new Exception(ex.Message, ex);
 
             }
@@ -1474,9 +1454,7 @@ namespace eamodean_
 
             catch (Exception exc)
             {
-                string[] strb = { "eamodeanent : UpdateScreenData(sTabName = \"", sTabName, "\", nodeScreenInfo =\"", nodeScreenInfo.OuterXml, "\")" };
-
-                FillMessageObject(string.Concat(strb), "ILBO0010", exc.Message);
+                FillMessageObject("eamodeanent : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", exc.Message);
                 throw new Exception(exc.Message, exc);
 
             }
@@ -1490,9 +1468,7 @@ namespace eamodean_
 
             catch (Exception exc)
             {
-                string[] strb = { "eamodeanent : UpdateScreenData(sTabName = \"", sTabName, "\", nodeScreenInfo =\"", nodeScreenInfo.OuterXml, "\")" };
-
-                FillMessageObject(string.Concat(strb), "ILBO0010", exc.Message);
+                FillMessageObject("eamodeanent : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", exc.Message);
                 throw new Exception(exc.Message, exc);
 
             }
@@ -2083,9 +2059,7 @@ namespace eamodean_
             }
             catch (Exception ex)
             {
-                string[] strb = { "eamodeanent : GetScreenData(sTabName = \"", sTabName, "\", nodeScreenInfo = \"", nodeScreenInfo.OuterXml, "\")" };
-
-                FillMessageObject(string.Concat(strb), "ILBO0016", ex.Message);
+                FillMessageObject("eamodeanent : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex.Message);
                 throw new Exception(ex.Message, ex);
 
             }
@@ -2098,9 +2072,7 @@ namespace eamodean_
             }
             catch (Exception ex)
             {
-                string[] strb = { "eamodeanent : GetScreenData(sTabName = \"", sTabName, "\", nodeScreenInfo = \"", nodeScreenInfo.OuterXml, "\")" };
-
-                FillMessageObject(string.Concat(strb), "ILBO0016", ex.Message);
+                FillMessageObject("eamodeanent : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex.Message);
                 throw new Exception(ex.Message, ex);
 
             }
@@ -2117,9 +2089,7 @@ namespace eamodean_
             }
             catch (Exception ex)
             {
-                string[] strb = { "eamodeanent : GetScreenData(sTabName = \"", sTabName, "\", nodeScreenInfo = \"", nodeScreenInfo.OuterXml, "\")" };
-
-                FillMessageObject(string.Concat(strb), "ILBO0016", ex.Message);
+                FillMessageObject("eamodeanent : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex.Message);
                 throw new Exception(ex.Message, ex);
 
             }
@@ -2131,9 +2101,7 @@ namespace eamodean_
             }
             catch (Exception ex)
             {
-                string[] strb = { "eamodeanent : GetScreenData(sTabName = \"", sTabName, "\", nodeScreenInfo = \"", nodeScreenInfo.OuterXml, "\")" };
-
-                FillMessageObject(string.Concat(strb), "ILBO0016", ex.Message);
+                FillMessageObject("eamodeanent : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex.Message);
                 throw new Exception(ex.Message, ex);
 
             }
@@ -2150,9 +2118,7 @@ namespace eamodean_
             }
             catch (Exception exc)
             {
-                string[] strb = { "eamodeanent : GetScreenData(sTabName = \"", sTabName, "\", nodeScreenInfo = \"", nodeScreenInfo.OuterXml, "\")" };
-
-                FillMessageObject(string.Concat(strb), "ILBO0016", exc.Message);
+                FillMessageObject("eamodeanent : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", exc.Message);
                 throw new Exception(exc.Message, exc);
 
             }
@@ -2164,9 +2130,7 @@ namespace eamodean_
             }
             catch (Exception exc)
             {
-                string[] strb = { "eamodeanent : GetScreenData(sTabName = \"", sTabName, "\", nodeScreenInfo = \"", nodeScreenInfo.OuterXml, "\")" };
-
-                FillMessageObject(string.Concat(strb), "ILBO0016", exc.Message);
+                FillMessageObject("eamodeanent : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", exc.Message);
                 throw new Exception(exc.Message, exc);
 
             }
@@ -2186,9 +2150,7 @@ namespace eamodean_
             }
             catch (Exception ex)
             {
-                string[] strb = { "eamodeanent : GetTaskData(sTabName = \"", sTabName, "\", sTaskName = \"", sTaskName, "\",  nodeScreenInfo = \"", nodeScreenInfo.OuterXml, "\" )" };
-
-                FillMessageObject(string.Concat(strb), "ILBO0017", ex.Message);
+                FillMessageObject("eamodeanent : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", ex.Message);
                 throw new Exception(ex.Message, ex);
 
             }
@@ -2205,9 +2167,7 @@ namespace eamodean_
             }
             catch (Exception ex)
             {
-                string[] strb = { "eamodeanent : GetTaskData(sTabName = \"", sTabName, "\", sTaskName = \"", sTaskName, "\",  nodeScreenInfo = \"", nodeScreenInfo.OuterXml, "\" )" };
-
-                FillMessageObject(string.Concat(strb), "ILBO0017", ex.Message);
+                FillMessageObject("eamodeanent : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", ex.Message);
                 throw new Exception(ex.Message, ex);
 
             }
@@ -2224,9 +2184,7 @@ namespace eamodean_
             }
             catch (Exception exc)
             {
-                string[] strb = { "eamodeanent : GetTaskData(sTabName = \"", sTabName, "\", sTaskName = \"", sTaskName, "\",  nodeScreenInfo = \"", nodeScreenInfo.OuterXml, "\" )" };
-
-                FillMessageObject(string.Concat(strb), "ILBO0017", exc.Message);
+                FillMessageObject("eamodeanent : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", exc.Message);
                 throw new Exception(exc.Message, exc);
 
             }
